@@ -59,6 +59,7 @@ public class AdsManager : MonoBehaviour
     public void RequestBanner()
     {
         bannerview = new BannerView(bannerADid, AdSize.Banner, AdPosition.Bottom);
+        bannerview.LoadAd(request);
 
     }
 }

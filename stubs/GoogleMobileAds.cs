@@ -42,8 +42,14 @@ namespace GoogleMobileAds.Api
     public enum AdPosition { Bottom }
     public class BannerView
     {
+        AdPosition position;
         public BannerView(string adUnitId, AdSize adSize, AdPosition position)
         {
+            this.position = position;
+        }
+        public void LoadAd(AdRequest request)
+        {
+            Console.WriteLine("Banner at " + position);
         }
     }
 }
