@@ -30,9 +30,6 @@ public class AdsManager : MonoBehaviour
 
     public void ShowIntertitial()
     {
-        request = new AdRequest.Builder().Build();
-        interstitialAd.LoadAd(request);
-       
         if (interstitialAd.IsLoaded())
         {
             interstitialLoaded = true;
@@ -44,6 +41,8 @@ public class AdsManager : MonoBehaviour
         {
             print("Not Ready yet");
         }
+        request = new AdRequest.Builder().Build();
+        interstitialAd.LoadAd(request);
 
         interstitialAd.OnAdClosed += InterstitialAd_onAdClosed;
     }
